@@ -1,0 +1,7 @@
+namespace VelreZa
+{
+  public partial class media
+  {
+    protected global::System.Web.UI.UserControl MediaTypes;
+  }
+}
