@@ -34,7 +34,7 @@ public class SendGridUtils
     }
     
     var key = WebConfigurationManager.AppSettings["SendGridKey"];
-    var client = new SendGridClient( key );
+    var client = new SendGridClient( key, WebConfigurationManager.AppSettings["SendGridHost"] );
     var response = await client.SendEmailAsync( msg );
 
     return response;
