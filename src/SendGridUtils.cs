@@ -14,8 +14,8 @@ public class SendGridUtils
   public static async Task<Response> Send( string to, string from, string subject, string htmlContent, bool embedLogo = false )
   {
     var msg = new SendGridMessage();
-    foreach( var Part in to.Split(';', ',') )
-      msg.AddTo( Part.Trim() );
+    foreach( var part in to.Split(';', ',') )
+      msg.AddTo( part.Trim() );
     
     msg.SetFrom( new EmailAddress( from, from ) );
     msg.Subject = subject;
@@ -35,8 +35,6 @@ public class SendGridUtils
     
     var key = WebConfigurationManager.AppSettings["SendGridKey"];
     var client = new SendGridClient( key, WebConfigurationManager.AppSettings["SendGridHost"] );
-    var response = await client.SendEmailAsync( msg );
-
-    return response;
+    return await client.SendEmailAsync( msg );
   }
 }
